@@ -1197,7 +1197,7 @@ namespace eGO.ValidationTypes.FormVersion.v257
             }
         }
         /// <summary>
-        /// Stat2PO is declared before PSC2PO here, unlike in the other address sections. The order
+        /// Stat2PO is declared before PSC2PO here, unlike in SekciaAdresaZiadatelaPO. The order
         /// does not affect storage.
         /// </summary>
         public string Stat2PO
